@@ -1,0 +1,542 @@
+namespace mshtml
+{
+    using System.Runtime.InteropServices;
+
+    [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
+    public sealed partial class HTMLAreaEvents_SinkHelper
+    {
+        /// <summary>
+        /// Each on* method is one event of the area: those returning bool let the handler decide
+        /// the outcome, those returning void only notify. Adding a new event means adding both the
+        /// method here and its field reset in the constructor.
+        /// </summary>
+        public bool onhelp()
+        {
+            // Cancellable event: && short-circuits, so with no handler registered the answer is
+            // false and the delegate is never invoked; otherwise the handler's own result is
+            // passed back unchanged to the page.
+            return ((m_onhelpDelegate != null) && m_onhelpDelegate());
+        }
+
+        public bool onclick()
+        {
+            // Same rule as onhelp: a click with no registered handler answers false rather than
+            // throwing.
+            return ((m_onclickDelegate != null) && m_onclickDelegate());
+        }
+
+        public bool ondblclick()
+        {
+            return ((m_ondblclickDelegate != null) && m_ondblclickDelegate());
+        }
+
+        public bool onkeypress()
+        {
+            return ((m_onkeypressDelegate != null) && m_onkeypressDelegate());
+        }
+
+        public void onkeydown()
+        {
+            // Notification-only event: there is no answer to return, so a missing handler simply
+            // means the event is dropped.
+            if (m_onkeydownDelegate != null)
+            {
+                m_onkeydownDelegate();
+            }
+        }
+
+        public void onkeyup()
+        {
+            if (m_onkeyupDelegate != null)
+            {
+                m_onkeyupDelegate();
+            }
+        }
+
+        public void onmouseout()
+        {
+            if (m_onmouseoutDelegate != null)
+            {
+                m_onmouseoutDelegate();
+            }
+        }
+
+        public void onmouseover()
+        {
+            if (m_onmouseoverDelegate != null)
+            {
+                m_onmouseoverDelegate();
+            }
+        }
+
+        public void onmousemove()
+        {
+            if (m_onmousemoveDelegate != null)
+            {
+                m_onmousemoveDelegate();
+            }
+        }
+
+        public void onmousedown()
+        {
+            if (m_onmousedownDelegate != null)
+            {
+                m_onmousedownDelegate();
+            }
+        }
+
+        public void onmouseup()
+        {
+            if (m_onmouseupDelegate != null)
+            {
+                m_onmouseupDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Returns false when no handler is set, the same as for every other cancellable event
+        /// here.
+        /// </summary>
+        public bool onselectstart()
+        {
+            return ((m_onselectstartDelegate != null) && m_onselectstartDelegate());
+        }
+
+        public void onfilterchange()
+        {
+            if (m_onfilterchangeDelegate != null)
+            {
+                m_onfilterchangeDelegate();
+            }
+        }
+
+        /// <summary>
+        /// The drag family mixes kinds: ondragstart, ondrag, ondragenter, ondragover and ondrop
+        /// return an answer, while ondragend and ondragleave only notify. Keep each signature as it
+        /// is when editing.
+        /// </summary>
+        public bool ondragstart()
+        {
+            return ((m_ondragstartDelegate != null) && m_ondragstartDelegate());
+        }
+
+        public bool onbeforeupdate()
+        {
+            return ((m_onbeforeupdateDelegate != null) && m_onbeforeupdateDelegate());
+        }
+
+        public void onafterupdate()
+        {
+            if (m_onafterupdateDelegate != null)
+            {
+                m_onafterupdateDelegate();
+            }
+        }
+
+        public bool onerrorupdate()
+        {
+            return ((m_onerrorupdateDelegate != null) && m_onerrorupdateDelegate());
+        }
+
+        public bool onrowexit()
+        {
+            return ((m_onrowexitDelegate != null) && m_onrowexitDelegate());
+        }
+
+        public void onrowenter()
+        {
+            if (m_onrowenterDelegate != null)
+            {
+                m_onrowenterDelegate();
+            }
+        }
+
+        public void ondatasetchanged()
+        {
+            if (m_ondatasetchangedDelegate != null)
+            {
+                m_ondatasetchangedDelegate();
+            }
+        }
+
+        public void ondataavailable()
+        {
+            if (m_ondataavailableDelegate != null)
+            {
+                m_ondataavailableDelegate();
+            }
+        }
+
+        public void ondatasetcomplete()
+        {
+            if (m_ondatasetcompleteDelegate != null)
+            {
+                m_ondatasetcompleteDelegate();
+            }
+        }
+
+        public void onlosecapture()
+        {
+            if (m_onlosecaptureDelegate != null)
+            {
+                m_onlosecaptureDelegate();
+            }
+        }
+
+        public void onpropertychange()
+        {
+            if (m_onpropertychangeDelegate != null)
+            {
+                m_onpropertychangeDelegate();
+            }
+        }
+
+        public void onscroll()
+        {
+            if (m_onscrollDelegate != null)
+            {
+                m_onscrollDelegate();
+            }
+        }
+
+        public void onfocus()
+        {
+            if (m_onfocusDelegate != null)
+            {
+                m_onfocusDelegate();
+            }
+        }
+
+        public void onblur()
+        {
+            if (m_onblurDelegate != null)
+            {
+                m_onblurDelegate();
+            }
+        }
+
+        public void onresize()
+        {
+            if (m_onresizeDelegate != null)
+            {
+                m_onresizeDelegate();
+            }
+        }
+
+        public bool ondrag()
+        {
+            return ((m_ondragDelegate != null) && m_ondragDelegate());
+        }
+
+        public void ondragend()
+        {
+            if (m_ondragendDelegate != null)
+            {
+                m_ondragendDelegate();
+            }
+        }
+
+        public bool ondragenter()
+        {
+            return ((m_ondragenterDelegate != null) && m_ondragenterDelegate());
+        }
+
+        public bool ondragover()
+        {
+            return ((m_ondragoverDelegate != null) && m_ondragoverDelegate());
+        }
+
+        public void ondragleave()
+        {
+            if (m_ondragleaveDelegate != null)
+            {
+                m_ondragleaveDelegate();
+            }
+        }
+
+        public bool ondrop()
+        {
+            return ((m_ondropDelegate != null) && m_ondropDelegate());
+        }
+
+        /// <summary>
+        /// Clipboard events, both the before* checks and the actions themselves, all follow the
+        /// rule of answering false when unhandled.
+        /// </summary>
+        public bool onbeforecut()
+        {
+            return ((m_onbeforecutDelegate != null) && m_onbeforecutDelegate());
+        }
+
+        public bool oncut()
+        {
+            return ((m_oncutDelegate != null) && m_oncutDelegate());
+        }
+
+        public bool onbeforecopy()
+        {
+            return ((m_onbeforecopyDelegate != null) && m_onbeforecopyDelegate());
+        }
+
+        public bool oncopy()
+        {
+            return ((m_oncopyDelegate != null) && m_oncopyDelegate());
+        }
+
+        public bool onbeforepaste()
+        {
+            return ((m_onbeforepasteDelegate != null) && m_onbeforepasteDelegate());
+        }
+
+        public bool onpaste()
+        {
+            return ((m_onpasteDelegate != null) && m_onpasteDelegate());
+        }
+
+        public bool oncontextmenu()
+        {
+            return ((m_oncontextmenuDelegate != null) && m_oncontextmenuDelegate());
+        }
+
+        public void onrowsdelete()
+        {
+            if (m_onrowsdeleteDelegate != null)
+            {
+                m_onrowsdeleteDelegate();
+            }
+        }
+
+        public void onrowsinserted()
+        {
+            if (m_onrowsinsertedDelegate != null)
+            {
+                m_onrowsinsertedDelegate();
+            }
+        }
+
+        public void oncellchange()
+        {
+            if (m_oncellchangeDelegate != null)
+            {
+                m_oncellchangeDelegate();
+            }
+        }
+
+        public void onreadystatechange()
+        {
+            if (m_onreadystatechangeDelegate != null)
+            {
+                m_onreadystatechangeDelegate();
+            }
+        }
+
+        public void onbeforeeditfocus()
+        {
+            if (m_onbeforeeditfocusDelegate != null)
+            {
+                m_onbeforeeditfocusDelegate();
+            }
+        }
+
+        public void onlayoutcomplete()
+        {
+            if (m_onlayoutcompleteDelegate != null)
+            {
+                m_onlayoutcompleteDelegate();
+            }
+        }
+
+        public void onpage()
+        {
+            if (m_onpageDelegate != null)
+            {
+                m_onpageDelegate();
+            }
+        }
+
+        /// <summary>
+        /// The before-activation pair answers like the other cancellable events, while onactivate
+        /// and ondeactivate further down only notify.
+        /// </summary>
+        public bool onbeforedeactivate()
+        {
+            return ((m_onbeforedeactivateDelegate != null) && m_onbeforedeactivateDelegate());
+        }
+
+        public bool onbeforeactivate()
+        {
+            return ((m_onbeforeactivateDelegate != null) && m_onbeforeactivateDelegate());
+        }
+
+        public void onmove()
+        {
+            if (m_onmoveDelegate != null)
+            {
+                m_onmoveDelegate();
+            }
+        }
+
+        public bool oncontrolselect()
+        {
+            return ((m_oncontrolselectDelegate != null) && m_oncontrolselectDelegate());
+        }
+
+        public bool onmovestart()
+        {
+            return ((m_onmovestartDelegate != null) && m_onmovestartDelegate());
+        }
+
+        public void onmoveend()
+        {
+            if (m_onmoveendDelegate != null)
+            {
+                m_onmoveendDelegate();
+            }
+        }
+
+        public bool onresizestart()
+        {
+            return ((m_onresizestartDelegate != null) && m_onresizestartDelegate());
+        }
+
+        public void onresizeend()
+        {
+            if (m_onresizeendDelegate != null)
+            {
+                m_onresizeendDelegate();
+            }
+        }
+
+        public void onmouseenter()
+        {
+            if (m_onmouseenterDelegate != null)
+            {
+                m_onmouseenterDelegate();
+            }
+        }
+
+        public void onmouseleave()
+        {
+            if (m_onmouseleaveDelegate != null)
+            {
+                m_onmouseleaveDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Only onmousewheel among the mouse events returns a value; the other mouse events are
+        /// notifications.
+        /// </summary>
+        public bool onmousewheel()
+        {
+            return ((m_onmousewheelDelegate != null) && m_onmousewheelDelegate());
+        }
+
+        public void onactivate()
+        {
+            if (m_onactivateDelegate != null)
+            {
+                m_onactivateDelegate();
+            }
+        }
+
+        public void ondeactivate()
+        {
+            if (m_ondeactivateDelegate != null)
+            {
+                m_ondeactivateDelegate();
+            }
+        }
+
+        public void onfocusin()
+        {
+            if (m_onfocusinDelegate != null)
+            {
+                m_onfocusinDelegate();
+            }
+        }
+
+        public void onfocusout()
+        {
+            if (m_onfocusoutDelegate != null)
+            {
+                m_onfocusoutDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Internal so that only code in this assembly can create the helper; the host registers
+        /// handlers through the delegate fields rather than through a public constructor.
+        /// </summary>
+        internal HTMLAreaEvents_SinkHelper()
+        {
+            // Every handler starts unset, so each event is a no-op (or answers false) until the
+            // host assigns a delegate; m_dwCookie starts at 0 and is not read or changed by the
+            // methods in this file.
+            this.m_dwCookie = 0;
+            this.m_onhelpDelegate = null;
+            this.m_onclickDelegate = null;
+            this.m_ondblclickDelegate = null;
+            this.m_onkeypressDelegate = null;
+            this.m_onkeydownDelegate = null;
+            this.m_onkeyupDelegate = null;
+            this.m_onmouseoutDelegate = null;
+            this.m_onmouseoverDelegate = null;
+            this.m_onmousemoveDelegate = null;
+            this.m_onmousedownDelegate = null;
+            this.m_onmouseupDelegate = null;
+            this.m_onselectstartDelegate = null;
+            this.m_onfilterchangeDelegate = null;
+            this.m_ondragstartDelegate = null;
+            this.m_onbeforeupdateDelegate = null;
+            this.m_onafterupdateDelegate = null;
+            this.m_onerrorupdateDelegate = null;
+            this.m_onrowexitDelegate = null;
+            this.m_onrowenterDelegate = null;
+            this.m_ondatasetchangedDelegate = null;
+            this.m_ondataavailableDelegate = null;
+            this.m_ondatasetcompleteDelegate = null;
+            this.m_onlosecaptureDelegate = null;
+            this.m_onpropertychangeDelegate = null;
+            this.m_onscrollDelegate = null;
+            this.m_onfocusDelegate = null;
+            this.m_onblurDelegate = null;
+            this.m_onresizeDelegate = null;
+            this.m_ondragDelegate = null;
+            this.m_ondragendDelegate = null;
+            this.m_ondragenterDelegate = null;
+            this.m_ondragoverDelegate = null;
+            this.m_ondragleaveDelegate = null;
+            this.m_ondropDelegate = null;
+            this.m_onbeforecutDelegate = null;
+            this.m_oncutDelegate = null;
+            this.m_onbeforecopyDelegate = null;
+            this.m_oncopyDelegate = null;
+            this.m_onbeforepasteDelegate = null;
+            this.m_onpasteDelegate = null;
+            this.m_oncontextmenuDelegate = null;
+            this.m_onrowsdeleteDelegate = null;
+            this.m_onrowsinsertedDelegate = null;
+            this.m_oncellchangeDelegate = null;
+            this.m_onreadystatechangeDelegate = null;
+            this.m_onbeforeeditfocusDelegate = null;
+            this.m_onlayoutcompleteDelegate = null;
+            this.m_onpageDelegate = null;
+            this.m_onbeforedeactivateDelegate = null;
+            this.m_onbeforeactivateDelegate = null;
+            this.m_onmoveDelegate = null;
+            this.m_oncontrolselectDelegate = null;
+            this.m_onmovestartDelegate = null;
+            this.m_onmoveendDelegate = null;
+            this.m_onresizestartDelegate = null;
+            this.m_onresizeendDelegate = null;
+            this.m_onmouseenterDelegate = null;
+            this.m_onmouseleaveDelegate = null;
+            this.m_onmousewheelDelegate = null;
+            this.m_onactivateDelegate = null;
+            this.m_ondeactivateDelegate = null;
+            this.m_onfocusinDelegate = null;
+            this.m_onfocusoutDelegate = null;
+        }
+    }
+}

@@ -1,0 +1,714 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed partial class HTMLMapEvents_SinkHelper 
+    {
+        #region Public Event Wireup
+        /// <summary>
+        /// The bool events are the cancellable ones. The value returned here goes straight back to
+        /// the page, so the handler's answer decides whether the browser goes on with its default
+        /// action. With no handler, the answer is always false.
+        /// </summary>
+        public bool onhelp()　
+        {
+            // The field is read twice, once for the null test and once for the call. If another
+            // thread clears it in between, the call throws. So clear handlers only on the thread
+            // that raises the events.
+            if (m_onhelpDelegate != null)
+            {
+               return m_onhelpDelegate();
+            }
+            return false;
+        }
+
+        public bool onclick()　
+        {
+            if (m_onclickDelegate != null)
+            {
+               return m_onclickDelegate();
+            }
+            return false;
+        }
+
+        public bool ondblclick()　
+        {
+            if (m_ondblclickDelegate != null)
+            {
+               return m_ondblclickDelegate();
+            }
+            return false;
+        }
+
+        public bool onkeypress()　
+        {
+            if (m_onkeypressDelegate != null)
+            {
+               return m_onkeypressDelegate();
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The void events cannot be cancelled, so a handler can only watch them. With no handler
+        /// set, the method simply returns.
+        /// </summary>
+        public void onkeydown()　
+        {
+            if (m_onkeydownDelegate != null)
+            {
+               // The return here has the same effect as falling out of the if block. It does not
+               // skip any later step.
+               m_onkeydownDelegate();
+               return;
+            }
+        }
+
+        public void onkeyup()　
+        {
+            if (m_onkeyupDelegate != null)
+            {
+               m_onkeyupDelegate();
+               return;
+            }
+        }
+
+        public void onmouseout()　
+        {
+            if (m_onmouseoutDelegate != null)
+            {
+               m_onmouseoutDelegate();
+               return;
+            }
+        }
+
+        public void onmouseover()　
+        {
+            if (m_onmouseoverDelegate != null)
+            {
+               m_onmouseoverDelegate();
+               return;
+            }
+        }
+
+        public void onmousemove()　
+        {
+            if (m_onmousemoveDelegate != null)
+            {
+               m_onmousemoveDelegate();
+               return;
+            }
+        }
+
+        public void onmousedown()　
+        {
+            if (m_onmousedownDelegate != null)
+            {
+               m_onmousedownDelegate();
+               return;
+            }
+        }
+
+        public void onmouseup()　
+        {
+            if (m_onmouseupDelegate != null)
+            {
+               m_onmouseupDelegate();
+               return;
+            }
+        }
+
+        /// <summary>
+        /// With no handler, this returns false, so the page gets false as its answer. Anything that
+        /// relies on selection starting when no handler is set needs to be checked against that.
+        /// </summary>
+        public bool onselectstart()　
+        {
+            if (m_onselectstartDelegate != null)
+            {
+               return m_onselectstartDelegate();
+            }
+            return false;
+        }
+
+        public void onfilterchange()　
+        {
+            if (m_onfilterchangeDelegate != null)
+            {
+               m_onfilterchangeDelegate();
+               return;
+            }
+        }
+
+        /// <summary>
+        /// Drag start is answered false when no handler is set. The same default applies to drag,
+        /// drag enter, drag over and drop below. Assigning any one of them changes what the page
+        /// receives for that event alone.
+        /// </summary>
+        public bool ondragstart()　
+        {
+            if (m_ondragstartDelegate != null)
+            {
+               return m_ondragstartDelegate();
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The three update events come as a group. Before-update and error-update return the
+        /// handler's answer, while after-update returns nothing. A handler on after-update cannot
+        /// undo a change that before-update allowed.
+        /// </summary>
+        public bool onbeforeupdate()　
+        {
+            if (m_onbeforeupdateDelegate != null)
+            {
+               return m_onbeforeupdateDelegate();
+            }
+            return false;
+        }
+
+        public void onafterupdate()　
+        {
+            if (m_onafterupdateDelegate != null)
+            {
+               m_onafterupdateDelegate();
+               return;
+            }
+        }
+
+        public bool onerrorupdate()　
+        {
+            if (m_onerrorupdateDelegate != null)
+            {
+               return m_onerrorupdateDelegate();
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Row exit returns the handler's answer, but row enter below returns nothing. Only the
+        /// exit side of a row change can report a result.
+        /// </summary>
+        public bool onrowexit()　
+        {
+            if (m_onrowexitDelegate != null)
+            {
+               return m_onrowexitDelegate();
+            }
+            return false;
+        }
+
+        public void onrowenter()　
+        {
+            if (m_onrowenterDelegate != null)
+            {
+               m_onrowenterDelegate();
+               return;
+            }
+        }
+
+        public void ondatasetchanged()　
+        {
+            if (m_ondatasetchangedDelegate != null)
+            {
+               m_ondatasetchangedDelegate();
+               return;
+            }
+        }
+
+        public void ondataavailable()　
+        {
+            if (m_ondataavailableDelegate != null)
+            {
+               m_ondataavailableDelegate();
+               return;
+            }
+        }
+
+        public void ondatasetcomplete()　
+        {
+            if (m_ondatasetcompleteDelegate != null)
+            {
+               m_ondatasetcompleteDelegate();
+               return;
+            }
+        }
+
+        public void onlosecapture()　
+        {
+            if (m_onlosecaptureDelegate != null)
+            {
+               m_onlosecaptureDelegate();
+               return;
+            }
+        }
+
+        public void onpropertychange()　
+        {
+            if (m_onpropertychangeDelegate != null)
+            {
+               m_onpropertychangeDelegate();
+               return;
+            }
+        }
+
+        public void onscroll()　
+        {
+            if (m_onscrollDelegate != null)
+            {
+               m_onscrollDelegate();
+               return;
+            }
+        }
+
+        public void onfocus()　
+        {
+            if (m_onfocusDelegate != null)
+            {
+               m_onfocusDelegate();
+               return;
+            }
+        }
+
+        public void onblur()　
+        {
+            if (m_onblurDelegate != null)
+            {
+               m_onblurDelegate();
+               return;
+            }
+        }
+
+        public void onresize()　
+        {
+            if (m_onresizeDelegate != null)
+            {
+               m_onresizeDelegate();
+               return;
+            }
+        }
+
+        public bool ondrag()　
+        {
+            if (m_ondragDelegate != null)
+            {
+               return m_ondragDelegate();
+            }
+            return false;
+        }
+
+        public void ondragend()　
+        {
+            if (m_ondragendDelegate != null)
+            {
+               m_ondragendDelegate();
+               return;
+            }
+        }
+
+        public bool ondragenter()　
+        {
+            if (m_ondragenterDelegate != null)
+            {
+               return m_ondragenterDelegate();
+            }
+            return false;
+        }
+
+        public bool ondragover()　
+        {
+            if (m_ondragoverDelegate != null)
+            {
+               return m_ondragoverDelegate();
+            }
+            return false;
+        }
+
+        public void ondragleave()　
+        {
+            if (m_ondragleaveDelegate != null)
+            {
+               m_ondragleaveDelegate();
+               return;
+            }
+        }
+
+        public bool ondrop()　
+        {
+            if (m_ondropDelegate != null)
+            {
+               return m_ondropDelegate();
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Each clipboard action has a "before" event and an action event, and both return bool.
+        /// They use separate handlers, so setting one does not answer for the other. Each one left
+        /// without a handler answers false.
+        /// </summary>
+        public bool onbeforecut()　
+        {
+            if (m_onbeforecutDelegate != null)
+            {
+               return m_onbeforecutDelegate();
+            }
+            return false;
+        }
+
+        public bool oncut()　
+        {
+            if (m_oncutDelegate != null)
+            {
+               return m_oncutDelegate();
+            }
+            return false;
+        }
+
+        public bool onbeforecopy()　
+        {
+            if (m_onbeforecopyDelegate != null)
+            {
+               return m_onbeforecopyDelegate();
+            }
+            return false;
+        }
+
+        public bool oncopy()　
+        {
+            if (m_oncopyDelegate != null)
+            {
+               return m_oncopyDelegate();
+            }
+            return false;
+        }
+
+        public bool onbeforepaste()　
+        {
+            if (m_onbeforepasteDelegate != null)
+            {
+               return m_onbeforepasteDelegate();
+            }
+            return false;
+        }
+
+        public bool onpaste()　
+        {
+            if (m_onpasteDelegate != null)
+            {
+               return m_onpasteDelegate();
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The context menu event also answers false when no handler is set, like every other bool
+        /// event here.
+        /// </summary>
+        public bool oncontextmenu()　
+        {
+            if (m_oncontextmenuDelegate != null)
+            {
+               return m_oncontextmenuDelegate();
+            }
+            return false;
+        }
+
+        public void onrowsdelete()　
+        {
+            if (m_onrowsdeleteDelegate != null)
+            {
+               m_onrowsdeleteDelegate();
+               return;
+            }
+        }
+
+        public void onrowsinserted()　
+        {
+            if (m_onrowsinsertedDelegate != null)
+            {
+               m_onrowsinsertedDelegate();
+               return;
+            }
+        }
+
+        public void oncellchange()　
+        {
+            if (m_oncellchangeDelegate != null)
+            {
+               m_oncellchangeDelegate();
+               return;
+            }
+        }
+
+        public void onreadystatechange()　
+        {
+            if (m_onreadystatechangeDelegate != null)
+            {
+               m_onreadystatechangeDelegate();
+               return;
+            }
+        }
+
+        public void onbeforeeditfocus()　
+        {
+            if (m_onbeforeeditfocusDelegate != null)
+            {
+               m_onbeforeeditfocusDelegate();
+               return;
+            }
+        }
+
+        public void onlayoutcomplete()　
+        {
+            if (m_onlayoutcompleteDelegate != null)
+            {
+               m_onlayoutcompleteDelegate();
+               return;
+            }
+        }
+
+        public void onpage()　
+        {
+            if (m_onpageDelegate != null)
+            {
+               m_onpageDelegate();
+               return;
+            }
+        }
+
+        /// <summary>
+        /// Before-deactivate and before-activate return bool, while activate and deactivate below
+        /// return nothing. A handler can only give an answer in the "before" step.
+        /// </summary>
+        public bool onbeforedeactivate()　
+        {
+            if (m_onbeforedeactivateDelegate != null)
+            {
+               return m_onbeforedeactivateDelegate();
+            }
+            return false;
+        }
+
+        public bool onbeforeactivate()　
+        {
+            if (m_onbeforeactivateDelegate != null)
+            {
+               return m_onbeforeactivateDelegate();
+            }
+            return false;
+        }
+
+        public void onmove()　
+        {
+            if (m_onmoveDelegate != null)
+            {
+               m_onmoveDelegate();
+               return;
+            }
+        }
+
+        public bool oncontrolselect()　
+        {
+            if (m_oncontrolselectDelegate != null)
+            {
+               return m_oncontrolselectDelegate();
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Move start and resize start return bool, while move, move end and resize end do not.
+        /// Only the start of the action can return a value.
+        /// </summary>
+        public bool onmovestart()　
+        {
+            if (m_onmovestartDelegate != null)
+            {
+               return m_onmovestartDelegate();
+            }
+            return false;
+        }
+
+        public void onmoveend()　
+        {
+            if (m_onmoveendDelegate != null)
+            {
+               m_onmoveendDelegate();
+               return;
+            }
+        }
+
+        public bool onresizestart()　
+        {
+            if (m_onresizestartDelegate != null)
+            {
+               return m_onresizestartDelegate();
+            }
+            return false;
+        }
+
+        public void onresizeend()　
+        {
+            if (m_onresizeendDelegate != null)
+            {
+               m_onresizeendDelegate();
+               return;
+            }
+        }
+
+        public void onmouseenter()　
+        {
+            if (m_onmouseenterDelegate != null)
+            {
+               m_onmouseenterDelegate();
+               return;
+            }
+        }
+
+        public void onmouseleave()　
+        {
+            if (m_onmouseleaveDelegate != null)
+            {
+               m_onmouseleaveDelegate();
+               return;
+            }
+        }
+
+        /// <summary>
+        /// Mouse wheel is the only mouse event here that returns bool. The other mouse events only
+        /// call their handler.
+        /// </summary>
+        public bool onmousewheel()　
+        {
+            if (m_onmousewheelDelegate != null)
+            {
+               return m_onmousewheelDelegate();
+            }
+            return false;
+        }
+
+        public void onactivate()　
+        {
+            if (m_onactivateDelegate != null)
+            {
+               m_onactivateDelegate();
+               return;
+            }
+        }
+
+        public void ondeactivate()　
+        {
+            if (m_ondeactivateDelegate != null)
+            {
+               m_ondeactivateDelegate();
+               return;
+            }
+        }
+
+        /// <summary>
+        /// Focus in and focus out are separate from focus and blur above, and each has its own
+        /// handler.
+        /// </summary>
+        public void onfocusin()　
+        {
+            if (m_onfocusinDelegate != null)
+            {
+               m_onfocusinDelegate();
+               return;
+            }
+        }
+
+        public void onfocusout()　
+        {
+            if (m_onfocusoutDelegate != null)
+            {
+               m_onfocusoutDelegate();
+               return;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Only code in the same assembly can create this sink, and every handler starts out null,
+        /// so each event does nothing until a handler is set. For a bool event, that means the
+        /// event answers false.
+        /// </summary>
+        internal HTMLMapEvents_SinkHelper()
+        {
+            // The cookie starts at zero, which marks a sink not yet attached to a connection
+            // point. It has to keep whatever value the connection returns so the sink can be
+            // detached later. If that value is lost or overwritten, the connection point keeps
+            // sending events to this object.
+            m_dwCookie = 0;
+            // Each field below holds at most one handler per event. Assigning a new handler
+            // replaces the old one rather than adding to it, and setting a field back to null
+            // silences that event.
+            m_onhelpDelegate = null;
+            m_onclickDelegate = null;
+            m_ondblclickDelegate = null;
+            m_onkeypressDelegate = null;
+            m_onkeydownDelegate = null;
+            m_onkeyupDelegate = null;
+            m_onmouseoutDelegate = null;
+            m_onmouseoverDelegate = null;
+            m_onmousemoveDelegate = null;
+            m_onmousedownDelegate = null;
+            m_onmouseupDelegate = null;
+            m_onselectstartDelegate = null;
+            m_onfilterchangeDelegate = null;
+            m_ondragstartDelegate = null;
+            m_onbeforeupdateDelegate = null;
+            m_onafterupdateDelegate = null;
+            m_onerrorupdateDelegate = null;
+            m_onrowexitDelegate = null;
+            m_onrowenterDelegate = null;
+            m_ondatasetchangedDelegate = null;
+            m_ondataavailableDelegate = null;
+            m_ondatasetcompleteDelegate = null;
+            m_onlosecaptureDelegate = null;
+            m_onpropertychangeDelegate = null;
+            m_onscrollDelegate = null;
+            m_onfocusDelegate = null;
+            m_onblurDelegate = null;
+            m_onresizeDelegate = null;
+            m_ondragDelegate = null;
+            m_ondragendDelegate = null;
+            m_ondragenterDelegate = null;
+            m_ondragoverDelegate = null;
+            m_ondragleaveDelegate = null;
+            m_ondropDelegate = null;
+            m_onbeforecutDelegate = null;
+            m_oncutDelegate = null;
+            m_onbeforecopyDelegate = null;
+            m_oncopyDelegate = null;
+            m_onbeforepasteDelegate = null;
+            m_onpasteDelegate = null;
+            m_oncontextmenuDelegate = null;
+            m_onrowsdeleteDelegate = null;
+            m_onrowsinsertedDelegate = null;
+            m_oncellchangeDelegate = null;
+            m_onreadystatechangeDelegate = null;
+            m_onbeforeeditfocusDelegate = null;
+            m_onlayoutcompleteDelegate = null;
+            m_onpageDelegate = null;
+            m_onbeforedeactivateDelegate = null;
+            m_onbeforeactivateDelegate = null;
+            m_onmoveDelegate = null;
+            m_oncontrolselectDelegate = null;
+            m_onmovestartDelegate = null;
+            m_onmoveendDelegate = null;
+            m_onresizestartDelegate = null;
+            m_onresizeendDelegate = null;
+            m_onmouseenterDelegate = null;
+            m_onmouseleaveDelegate = null;
+            m_onmousewheelDelegate = null;
+            m_onactivateDelegate = null;
+            m_ondeactivateDelegate = null;
+            m_onfocusinDelegate = null;
+            m_onfocusoutDelegate = null;
+        }
+    }
+}
