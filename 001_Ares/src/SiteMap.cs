@@ -40,16 +40,17 @@ namespace Ares
             }
             else
             {
+                _siteMapUrls = SimpleURLExtractor(_html);
                 switch (type)
                 {
                     case Types.Yoast:
-                        SiteMapAdder.AddSitemap("Main Sitemaps", SimpleURLExtractor(_html), SiteMapAdder.Listtype.Main);
+                        SiteMapAdder.AddSitemap("Main Sitemaps", _siteMapUrls, SiteMapAdder.Listtype.Main);
 
                         break;
 
                     default:
 
-                        SiteMapAdder.AddSitemap("Main Sitemaps", SimpleURLExtractor(_html), SiteMapAdder.Listtype.Sub);
+                        SiteMapAdder.AddSitemap("Main Sitemaps", _siteMapUrls, SiteMapAdder.Listtype.Sub);
 
                         break;
                 }
