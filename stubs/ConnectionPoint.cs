@@ -51,7 +51,7 @@ namespace HtmlEngineStub
         internal object Fire(string eventName, object[] args)
         {
             object answer = null;
-            foreach (var sink in _sinks.Values.ToList())
+            foreach (var sink in _sinks.Values)
             {
                 var method = sink.GetType().GetInterfaces().Single(type => type.GUID == _events).GetMethod(eventName);
                 if (method != null)
