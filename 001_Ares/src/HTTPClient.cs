@@ -22,8 +22,9 @@ namespace Ares
                 wbreq.Method = "GET";
                 wbreq.KeepAlive = true;
                 wbreq.Timeout = 20000;
-                var wbres = (HttpWebResponse) wbreq.GetResponse();
-                return new StreamReader(wbres.GetResponseStream()).ReadToEnd();
+                using var wbres = (HttpWebResponse) wbreq.GetResponse();
+                using var reader = new StreamReader(wbres.GetResponseStream());
+                return reader.ReadToEnd();
             }
             catch (WebException)
             {

@@ -70,9 +70,9 @@ namespace Ares
         public static List<string> SimpleURLExtractor(string temphtml)
         {
             var urls = new List<string>();
-            // The lookarounds leave the tags out of each match, and '.' stops at a line break, so
-            // each value must sit on one line.
-            var extracteds = HTTPClient.Regex(temphtml, "(?<=<loc>).*(?=</loc>)");
+            // The lookarounds leave the tags out of each match, the lazy '.*?' stops at the first
+            // </loc>, and '.' stops at a line break, so each value must sit on one line.
+            var extracteds = HTTPClient.Regex(temphtml, "(?<=<loc>).*?(?=</loc>)");
             foreach (var extracted in extracteds.Where(extracted => !urls.Contains(extracted)))
             {
                 urls.Add(extracted);
@@ -116,37 +116,37 @@ namespace Ares
 
         /// <summary>
         /// True only when no keyword appears with a space on each side, so words that touch
-        /// punctuation or tags are not counted.
+        /// punctuation or tags are not counted. A page that can't be fetched is not counted free.
         /// </summary>
         public static bool CheckForKeywords(string url, List<string> keywords)
         {
             string site = HTTPClient.GET(url);
 
-            return !keywords.Any(keyword => site.Contains(" " + keyword + " "));
+            return site != null && !keywords.Any(keyword => site.Contains(" " + keyword + " "));
         }
 
         public static bool CheckForFacebook(string url)
         {
             string site = HTTPClient.GET(url);
 
-            return site.Contains("sse-button-fblike") || site.Contains("sse_button_facebook_like") ||
-                   site.Contains("sst-button-fblike");
+            return site != null && (site.Contains("sse-button-fblike") || site.Contains("sse_button_facebook_like") ||
+                   site.Contains("sst-button-fblike"));
         }
 
         public static bool CheckForTwitter(string url)
         {
             string site = HTTPClient.GET(url);
 
-            return site.Contains("sse-button-twitter") || site.Contains("sst-buttom-twitter") ||
-                   site.Contains("sse-button-twitter") || site.Contains("sst-button-twitter");
+            return site != null && (site.Contains("sse-button-twitter") || site.Contains("sst-buttom-twitter") ||
+                   site.Contains("sse-button-twitter") || site.Contains("sst-button-twitter"));
         }
 
         public static bool CheckForGplus(string url)
         {
             string site = HTTPClient.GET(url);
 
-            return site.Contains("sse_button_google") || site.Contains("sst-button-googleplus") ||
-                   site.Contains("sse-button-googleplus");
+            return site != null && (site.Contains("sse_button_google") || site.Contains("sst-button-googleplus") ||
+                   site.Contains("sse-button-googleplus"));
         }
 
         /// <summary>

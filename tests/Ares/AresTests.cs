@@ -44,6 +44,9 @@ namespace Ares.Tests
             Assert.Equal(new[] { "http://site.test/a", "http://site.test/b" }, Run("sitemap", "http://site.test/sitemap.xml"));
             Assert.Equal(new[] { "http://site.test/a", "http://site.test/b" }, User.SiteMaps.Single().URLS);
             Assert.Empty(User.MainMaps);
+            // Compact XML keeps every entry on one line.
+            _server.Pages["http://site.test/compact.xml"] = Sitemap("http://site.test/a", "http://site.test/b").Replace("\n", "");
+            Assert.Equal(new[] { "http://site.test/a", "http://site.test/b" }, SiteMap.Sitemap("http://site.test/compact.xml", SiteMap.Types.Standard));
         }
 
         [Fact]
@@ -90,6 +93,8 @@ namespace Ares.Tests
             _server.Pages["http://site.test/a"] = "<p>buy cheap shoes</p>";
 
             Assert.Equal(new[] { "Free of keywords: False" }, Run("keywords", "http://site.test/a", "pricey", "cheap"));
+            // A page that can't be fetched is not shown as free.
+            Assert.Equal("Free of keywords: False", Run("keywords", "http://site.test/missing", "cheap").Last());
         }
 
         [Fact]
@@ -106,6 +111,8 @@ namespace Ares.Tests
             _server.Pages["http://site.test/a"] = "<a class=\"sse-button-fblike\"></a><a class=\"sst-button-twitter\"></a>";
 
             Assert.Equal(new[] { "Facebook: True", "Twitter: True", "Google+: False" }, Run("social", "http://site.test/a"));
+            // A page that can't be fetched has no buttons.
+            Assert.Equal(new[] { "Facebook: False", "Twitter: False", "Google+: False" }, Run("social", "http://site.test/missing").Skip(3));
         }
 
         [Fact]
